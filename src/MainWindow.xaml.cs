@@ -26,7 +26,7 @@ namespace PrzegladXAML
             // and gets stopped.
             ClockState stan = scenorys.GetCurrentState(this);
             if (stan == ClockState.Stopped)
-                scenorys.Begin(this);
+                scenorys.Begin(this, true);
             else
                 scenorys.Stop(this);
         }
